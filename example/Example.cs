@@ -4,7 +4,8 @@ using System.Reflection;
 using System.Text.Json;
 using UnityEngine;
 
-var type = Array.Find(typeof(ItemData).Assembly.GetTypes(), t => t.GetCustomAttribute<CreateAssetMenuAttribute>()?.menuName == args[0]);
+CreateAssetMenuAttribute menu = null;
+var type = Array.Find(typeof(ItemData).Assembly.GetTypes(), t => (menu = t.GetCustomAttribute<CreateAssetMenuAttribute>())?.menuName == args[0]);
 var options = new JsonSerializerOptions { IncludeFields = true };
 var asset = JsonSerializer.Deserialize(args[1], type, options);
-Console.WriteLine(type.GetCustomAttribute<CreateAssetMenuAttribute>().fileName + ".asset " + JsonSerializer.Serialize(asset, options));
+Console.WriteLine(menu.fileName + ".asset " + JsonSerializer.Serialize(asset, options));
